@@ -1,0 +1,123 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Mail;
+using System.Windows.Forms;
+
+namespace eMailStar
+{
+    class Updater
+    {
+        public const int ERROR_NO_CONNECTION = -2;
+        public const int ERROR_WEB_CONNECTION = -1;
+        public const int UPDATE_NOT_AVAILABLE = 0;
+        public const int UPDATE_AVAILABLE = 1;
+        public const int UPDATED = 2;
+        public String AppVersion = "1.0.0";
+        public Updater()
+        {
+            AppVersion = ReadAppVersion();
+        }
+
+        public static String ReadAppVersion()
+        {
+            String appVersion = "1.0.0";
+            if (File.Exists("version.txt"))
+            {
+                try
+                {
+                    StreamReader sr = new StreamReader("version.txt");
+                    appVersion = sr.ReadLine();
+                    sr.Close();
+                }
+                catch (Exception)
+                {
+
+                }
+            }
+            return appVersion;
+        }
+
+        public int CheckForUpdates()
+        {
+            Application.UseWaitCursor = true;
+            try
+            {
+                if (!Functions.CheckForInternetConnection())
+                {
+                    Application.UseWaitCursor = false;
+                    return ERROR_NO_CONNECTION;
+                }
+
+                String url = "http://updates.example/Apps/eMailStar/update/version.txt";
+                using (WebClient client = new WebClient())
+                {
+                    Stream fStream = client.OpenRead(url);
+                    StreamReader sr = new StreamReader(fStream);
+                    String newVersion = sr.ReadLine();
+                    String newsLine = sr.ReadLine();
+
+                    Application.UseWaitCursor = false;
+                    if (newVersion != AppVersion)
+                    {
+                        if (MessageBox.Show(
+                            Strings.UpdateAvailable+ Environment.NewLine + Environment.NewLine+
+                            Strings.Version+" "+ newVersion+Environment.NewLine+
+                            Strings.News +": "+ newsLine,
+                            Strings.UpdateAvailableTitle,
+                            MessageBoxButtons.YesNo) == DialogResult.Yes)
+                        {
+                            if (MessageBox.Show(Strings.AntivirusAlert_Message,
+                                Strings.AntivirusAlert_Title,
+                                MessageBoxButtons.YesNo) == DialogResult.Yes)
+                            {
+                                return UpdateApp();
+                            }
+                        }
+                    }
+                    else
+                        return UPDATE_NOT_AVAILABLE;
+                }
+                return UPDATE_AVAILABLE;
+            }
+            catch (Exception)
+            {
+                Application.UseWaitCursor = false;
+                return ERROR_WEB_CONNECTION;
+            }
+        }
+
+        private int UpdateApp()
+        {
+            FormAlert form1 = new FormAlert();
+            form1.ShowMe();
+            form1.setTitle(Strings.Downloading);
+            form1.enableCancelButton(true);
+            form1.setInfoMessage(Strings.Downloading);
+            form1.ShowMe();
+            using (WebClient webClient = new WebClient())
+            {
+                webClient.DownloadFile("http://updates.example/Apps/eMailStar/update/update.zip",
+                    Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update.zip"));
+            }
+
+            String updateFile = Environment.NewLine +
+                                "@cls" + Environment.NewLine +
+                                "@echo off" + Environment.NewLine +
+                                "echo Please wait a few seconds" + Environment.NewLine +
+                                "timeout 3" + Environment.NewLine +
+                                "7z.exe x -y update.zip" + Environment.NewLine +
+                                "start " + Path.GetFileName(Application.ExecutablePath) + Environment.NewLine;
+            File.WriteAllText(@"update.bat", updateFile);
+            form1.HideMe();
+            if (MessageBox.Show(Strings.DownloadFinished,
+                Strings.UpdateAvailableTitle,
+                MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                System.Diagnostics.Process.Start("update.bat", "");
+                return UPDATED;
+            }
+            return UPDATE_AVAILABLE;
+        }
+    }
+}
