@@ -89,6 +89,7 @@ namespace eMailStar
             this.button_italic.TabIndex = 63;
             this.button_italic.Text = "i";
             this.button_italic.UseVisualStyleBackColor = false;
+            this.button_italic.Click += new System.EventHandler(this.button_italic_Click);
             // 
             // button_link
             // 

@@ -152,6 +152,11 @@ namespace eMailStar
             richTextBox_message.SelectedText = HtmlFormatter.Underline(richTextBox_message.SelectedText);
         }
 
+        private void button_italic_Click(object sender, EventArgs e)
+        {
+            richTextBox_message.SelectedText = HtmlFormatter.Italic(richTextBox_message.SelectedText);
+        }
+
         private void button_link_Click(object sender, EventArgs e)
         {
             // A link needs selected text to wrap, so nothing happens without a selection.
@@ -297,7 +302,7 @@ namespace eMailStar
         {
             // The counter URL in the text marks it as present, so it is appended only once, on a
             // new line at the end.
-            if(richTextBox_message.Text.Contains("http://www.counter.example/cn/"))
+            if(richTextBox_message.Text.Contains(Statics.Address_counter))
                 return;
             richTextBox_message.Text = richTextBox_message.Text + "\n " + parentForm.getCounterImage(false);
         }

@@ -100,7 +100,7 @@ namespace eMailStar
         public static string FontColor(string text, Color color)
         {
             if (String.IsNullOrEmpty(text)) return text;
-            string hex = "#" + string.Format("{0:X2}{1:X2}{2:X2}", color.B, color.G, color.R);
+            string hex = "#" + string.Format("{0:X2}{1:X2}{2:X2}", color.R, color.G, color.B);
             return addValueInTag(text, "font", "color", hex);
         }
 
