@@ -56,6 +56,7 @@ namespace eMailStar
                     StreamReader sr = new StreamReader(fStream);
                     String newVersion = sr.ReadLine();
                     String newsLine = sr.ReadLine();
+                    sr.Close();
 
                     Application.UseWaitCursor = false;
                     if (newVersion != AppVersion)

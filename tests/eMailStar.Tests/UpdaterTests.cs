@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace eMailStar.Tests
@@ -18,7 +19,13 @@ namespace eMailStar.Tests
             string served = Path.Combine(root, "stubs", "www", "Apps", "eMailStar", "update", "version.txt");
 
             File.WriteAllText("version.txt", File.ReadAllLines(served)[0]);
-            Assert.Equal(Updater.UPDATE_NOT_AVAILABLE, new Updater().CheckForUpdates());
+            // Each check lets go of its connection, or a later one waits for ever.
+            for (int k = 0; k < 3; k++)
+            {
+                Task<int> check = Task.Run(() => new Updater().CheckForUpdates());
+                Assert.True(check.Wait(10000));
+                Assert.Equal(Updater.UPDATE_NOT_AVAILABLE, check.Result);
+            }
 
             File.Move(served, served + ".off");
             try
