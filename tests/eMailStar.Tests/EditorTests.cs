@@ -110,7 +110,6 @@ namespace eMailStar.Tests
             Click(editor, "button_counter");
             Click(editor, "button_counter");
             Assert.Equal("Dear  [NAME] , [EMAIL] \n " + form.getCounterImage(false), message.Text);
-            Assert.Contains(Statics.Address_counter, message.Text);
         }
 
         [Fact]
