@@ -68,6 +68,7 @@ namespace eMailStar
             this.Name = "FormAlert";
             this.Text = "FormAlert";
             this.Load += new System.EventHandler(this.FormAlert_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormAlert_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

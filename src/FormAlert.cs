@@ -45,6 +45,18 @@ namespace eMailStar
             isVisible = false;
             Hide();
         }
+        /// <summary>
+        /// Closing a modeless form disposes it, so the user's close only hides it and ShowMe can
+        /// show it again.
+        /// </summary>
+        private void FormAlert_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                HideMe();
+            }
+        }
         public void enableCancelButton(Boolean cancel)
         {
             if (cancel)

@@ -50,7 +50,7 @@ namespace eMailStar
             if (ENABLE_LOG)
             {
                 DateTime currentDate = DateTime.Now;
-                File.WriteAllText(LOGFILE, currentDate.ToString(format) + ": " + message + Environment.NewLine);
+                File.AppendAllText(LOGFILE, currentDate.ToString(format) + ": " + message + Environment.NewLine);
             }
         }
 

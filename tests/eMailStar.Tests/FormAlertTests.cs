@@ -28,6 +28,12 @@ namespace eMailStar.Tests
             Assert.False(alert.isCancelOperation());
             Assert.Equal(0, bar.Value);
             Assert.False(alert.isVisible);
+
+            // The user's close only hides the window, so the next ShowMe shows it again.
+            alert.ShowMe();
+            alert.Close();
+            alert.ShowMe();
+            Assert.True(alert.Visible);
         }
     }
 }

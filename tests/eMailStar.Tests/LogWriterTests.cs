@@ -34,8 +34,9 @@ namespace eMailStar.Tests
             Assert.EndsWith(": Start debug:", debug[0]);
             Assert.EndsWith(": message", debug[2]);
             Assert.Equal(" ", debug[4]);
-            // The log keeps only the last entry.
-            Assert.EndsWith(": second", File.ReadAllText("log.txt").TrimEnd());
+            string[] log = File.ReadAllLines("log.txt");
+            Assert.EndsWith(": first", log[0]);
+            Assert.EndsWith(": second", log[1]);
         }
 
         [Fact]
