@@ -20,12 +20,12 @@ namespace eMailStar
 
         public const string Address_AppRecharge = "http://www.vendor-site.example/Apps/eMailStar/sito/index.html?p=recharge";
 
-        public const string Address_Update = "http://www.vendor-site.example/Apps/eMailStar/update/";
-        public const string Address_UpdateZipFileName = "http://www.vendor-site.example/Apps/eMailStar/update/update.zip";
+        public const string Address_Update = "https://www.vendor-site.example/Apps/eMailStar/update/";
+        public const string Address_UpdateZipFileName = "https://www.vendor-site.example/Apps/eMailStar/update/update.zip";
         public const string Address_portal = "http://www.vendor-site.example/Apps/eMailStar/portal/";
 
-        public const string Address_login = "http://www.vendor-site.example/Apps/eMailStar/portal/interfaces/appLoginUser.php";
-        public const string Address_register = "http://www.vendor-site.example/Apps/eMailStar/portal/interfaces/appRegisterUser.php";
+        public const string Address_login = "https://www.vendor-site.example/Apps/eMailStar/portal/interfaces/appLoginUser.php";
+        public const string Address_register = "https://www.vendor-site.example/Apps/eMailStar/portal/interfaces/appRegisterUser.php";
         public const string Address_useCoins = "http://www.vendor-site.example/Apps/eMailStar/portal/interfaces/appUseCoins.php";
 
         public const string Address_counter = "http://www.vendor-site.example/cn/";

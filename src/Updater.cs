@@ -49,7 +49,7 @@ namespace eMailStar
                     return ERROR_NO_CONNECTION;
                 }
 
-                String url = "http://updates.example/Apps/eMailStar/update/version.txt";
+                String url = "https://updates.example/Apps/eMailStar/update/version.txt";
                 using (WebClient client = new WebClient())
                 {
                     Stream fStream = client.OpenRead(url);
@@ -98,8 +98,16 @@ namespace eMailStar
             form1.ShowMe();
             using (WebClient webClient = new WebClient())
             {
-                webClient.DownloadFile("http://updates.example/Apps/eMailStar/update/update.zip",
-                    Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update.zip"));
+                try
+                {
+                    webClient.DownloadFile("https://updates.example/Apps/eMailStar/update/update.zip",
+                        Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update.zip"));
+                }
+                catch (Exception)
+                {
+                    form1.HideMe();
+                    throw;
+                }
             }
 
             String updateFile = Environment.NewLine +
@@ -109,13 +117,16 @@ namespace eMailStar
                                 "timeout 3" + Environment.NewLine +
                                 "7z.exe x -y update.zip" + Environment.NewLine +
                                 "start " + Path.GetFileName(Application.ExecutablePath) + Environment.NewLine;
-            File.WriteAllText(@"update.bat", updateFile);
+            // The batch runs in the program's folder, where update.zip is.
+            String updateBatch = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Statics.UpdateBatch_File);
+            File.WriteAllText(updateBatch, updateFile);
             form1.HideMe();
             if (MessageBox.Show(Strings.DownloadFinished,
                 Strings.UpdateAvailableTitle,
                 MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                System.Diagnostics.Process.Start("update.bat", "");
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(updateBatch, "")
+                    { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
                 return UPDATED;
             }
             return UPDATE_AVAILABLE;
