@@ -82,6 +82,8 @@ namespace eMailStar
         }
 
 
+        // One generator for all calls: new ones made close together share a clock seed.
+        private static Random random = new Random();
         /// <summary>
         /// Each character is drawn from 26 uppercase letters and 10 digits. Length 0 gives "", and
         /// a negative length throws from Enumerable.Repeat.
@@ -89,7 +91,6 @@ namespace eMailStar
         public static string RandomString(int length)
         {
             const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789";
-            var random = new Random();
             return new string(Enumerable.Repeat(chars, length)
               .Select(s => s[random.Next(s.Length)]).ToArray());
         }

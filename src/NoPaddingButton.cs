@@ -54,11 +54,14 @@ namespace eMailStar
             // overlap.
             if (string.IsNullOrEmpty(Text) && !string.IsNullOrEmpty(ownerDrawText))
             {
-                StringFormat format = new StringFormat();
-                format.Alignment = StringAlignment.Center;
-                format.LineAlignment = StringAlignment.Center;
+                using (StringFormat format = new StringFormat())
+                using (SolidBrush brush = new SolidBrush(ForeColor))
+                {
+                    format.Alignment = StringAlignment.Center;
+                    format.LineAlignment = StringAlignment.Center;
 
-                e.Graphics.DrawString(ownerDrawText, Font, new SolidBrush(ForeColor), ClientRectangle, format);
+                    e.Graphics.DrawString(ownerDrawText, Font, brush, ClientRectangle, format);
+                }
             }
         }
 

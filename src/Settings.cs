@@ -118,12 +118,12 @@ namespace eMailStar
 
             using (StreamWriter outputFile = new StreamWriter(RECIPIENT_LIST_FILENAME))
             {
-                outputFile.WriteLine(email_to.ToString());
+                outputFile.Write(email_to.ToString());
             }
 
             using (StreamWriter outputFile = new StreamWriter(EMAIL_BODY_FILENAME))
             {
-                outputFile.WriteLine(email_body.ToString());
+                outputFile.Write(email_body.ToString());
             }
         }
 
