@@ -3,13 +3,14 @@
 # (Python's http.server over TLS) on 127.0.0.1:443, serving www/Apps/eMailStar/update/version.txt
 # (version line, news line) and update.zip, which holds that version.txt as the new program files
 # would. Its certificate for updates.example is made in tls/ on the first start; the machine that
-# runs the program must trust it (see the README).
+# runs the program must trust it (see the README). Its subject carries the time it was made: Mono's
+# store files certificates by subject, and one replacing another of the same subject is dropped.
 # Usage: bash stubs/update-server.sh [version] [news]   (version defaults to 1.0.0, the program's own)
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 dir="$here/www/Apps/eMailStar/update"
 mkdir -p "$dir" "$here/tls"
-[ -f "$here/tls/cert.pem" ] || openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj /CN=updates.example \
+[ -f "$here/tls/cert.pem" ] || openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=updates.example/OU=$(date +%s)" \
     -addext subjectAltName=DNS:updates.example -keyout "$here/tls/key.pem" -out "$here/tls/cert.pem" 2>/dev/null
 printf '%s\n%s\n' "${1:-1.0.0}" "${2:-No news}" > "$dir/version.txt"
 (cd "$dir" && rm -f update.zip && python3 -m zipfile -c update.zip version.txt)
