@@ -195,7 +195,7 @@ namespace eMailStar
             {
                 return false;
             }
-            DirectoryInfo di = Directory.CreateDirectory(@folderName);
+            Directory.CreateDirectory(folderName);
             return true;
         }
 
@@ -207,18 +207,13 @@ namespace eMailStar
         {
             if (Directory.Exists(Folder))
             {
-                string file;
-
-                foreach (string f in Directory.GetFiles(Folder))
+                foreach (string file in Directory.GetFiles(Folder))
                 {
-                    file = f;
                     File.Delete(file);
                 }
 
-                string subFolder;
-                foreach (string f in Directory.GetDirectories(Folder))
+                foreach (string subFolder in Directory.GetDirectories(Folder))
                 {
-                    subFolder = f;
                     DeleteFilesFromFolder(subFolder);
                 }
             }

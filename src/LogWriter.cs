@@ -25,7 +25,7 @@ namespace eMailStar
             // Folder must exist
             if (!Directory.Exists(logFolder))
             {
-                DirectoryInfo di = Directory.CreateDirectory(@logFolder);
+                Directory.CreateDirectory(logFolder);
             }
         }
 
