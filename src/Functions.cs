@@ -276,14 +276,14 @@ namespace eMailStar
         public static string getCpuId()
         {
             string cpuInfo = string.Empty;
-            ManagementClass mangnmt = new ManagementClass("win32_processor");
-            ManagementObjectCollection mcol = mangnmt.GetInstances();
+            ManagementClass processorClass = new ManagementClass("win32_processor");
+            ManagementObjectCollection processors = processorClass.GetInstances();
             // Only the first processor instance is read. No instances give an empty string.
-            foreach (ManagementObject strt in mcol)
+            foreach (ManagementObject processor in processors)
             {
                 if (cpuInfo == "")
                 {//Get only the first CPU's ID
-                    cpuInfo = strt.Properties["processorID"].Value.ToString();
+                    cpuInfo = processor.Properties["processorID"].Value.ToString();
                     break;
                 }
             }
