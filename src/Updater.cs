@@ -90,12 +90,12 @@ namespace eMailStar
 
         private int UpdateApp()
         {
-            FormAlert form1 = new FormAlert();
-            form1.ShowMe();
-            form1.setTitle(Strings.Downloading);
-            form1.enableCancelButton(true);
-            form1.setInfoMessage(Strings.Downloading);
-            form1.ShowMe();
+            FormAlert formAlert = new FormAlert();
+            formAlert.ShowMe();
+            formAlert.setTitle(Strings.Downloading);
+            formAlert.enableCancelButton(true);
+            formAlert.setInfoMessage(Strings.Downloading);
+            formAlert.ShowMe();
             using (WebClient webClient = new WebClient())
             {
                 try
@@ -105,7 +105,7 @@ namespace eMailStar
                 }
                 catch (Exception)
                 {
-                    form1.HideMe();
+                    formAlert.HideMe();
                     throw;
                 }
             }
@@ -120,7 +120,7 @@ namespace eMailStar
             // The batch runs in the program's folder, where update.zip is.
             String updateBatch = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Statics.UpdateBatch_File);
             File.WriteAllText(updateBatch, updateFile);
-            form1.HideMe();
+            formAlert.HideMe();
             if (MessageBox.Show(Strings.DownloadFinished,
                 Strings.UpdateAvailableTitle,
                 MessageBoxButtons.YesNo) == DialogResult.Yes)
