@@ -101,7 +101,7 @@ namespace eMailStar
                 try
                 {
                     webClient.DownloadFile("https://updates.example/Apps/eMailStar/update/update.zip",
-                        Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update.zip"));
+                        Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Statics.UpdateZipFileName));
                 }
                 catch (Exception)
                 {
