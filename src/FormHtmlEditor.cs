@@ -289,13 +289,13 @@ namespace eMailStar
             int idx = richTextBox_message.SelectionStart;
             // Rewriting Text rather than SelectedText keeps any selection in place and moves the
             // caret to the start. The tag is padded with spaces.
-            richTextBox_message.Text = richTextBox_message.Text.Substring(0,idx) + " [NAME] " + richTextBox_message.Text.Substring(idx);
+            richTextBox_message.Text = richTextBox_message.Text.Substring(0,idx) + " " + Statics.Tag_name + " " + richTextBox_message.Text.Substring(idx);
         }
 
         private void button_tag_email_Click(object sender, EventArgs e)
         {
             int idx = richTextBox_message.SelectionStart;
-            richTextBox_message.Text = richTextBox_message.Text.Substring(0, idx) + " [EMAIL] " + richTextBox_message.Text.Substring(idx);
+            richTextBox_message.Text = richTextBox_message.Text.Substring(0, idx) + " " + Statics.Tag_email + " " + richTextBox_message.Text.Substring(idx);
         }
 
         private void button_counter_Click(object sender, EventArgs e)
