@@ -191,9 +191,9 @@ namespace eMailStar
         {
             // The file path is relative to the working directory and is overwritten each time. The
             // same directory is joined for the browser path.
-            using (StreamWriter sr = new StreamWriter("preview.html"))
+            using (StreamWriter sw = new StreamWriter("preview.html"))
             {
-                sr.WriteLine(richTextBox_message.Text.ToString());
+                sw.WriteLine(richTextBox_message.Text);
             }
             Functions.NavigateWebURL(System.Environment.CurrentDirectory + "\\preview.html", null);
         }
@@ -241,7 +241,7 @@ namespace eMailStar
                 if (saveFileDialog1.FileName != "")
                 {
                     parentForm.settings.groups_folder = Path.GetDirectoryName(saveFileDialog1.FileName);
-                    Functions.WriteToTextFile(saveFileDialog1.FileName, richTextBox_message.Text.ToString());
+                    Functions.WriteToTextFile(saveFileDialog1.FileName, richTextBox_message.Text);
                 }
             }
         }
